@@ -31,16 +31,16 @@ namespace SPSF_Encryptor
         public string SPSFDecode(string input)
         {
             // From hex string to byte[] array
-            var outputBytes = new StringBuilder();
+            var base64Builder = new StringBuilder();
 
             // Get string first.
             for (int i = 0; i < input.Length; i += 2)
             {
                 var hexStr = input.Substring(i, 2);
-                outputBytes.Append((char)Convert.ToByte(hexStr, 16));
+                base64Builder.Append((char)Convert.ToByte(hexStr, 16));
             }
 
-            string base64Str = outputBytes.ToString();
+            string base64Str = base64Builder.ToString();
 
             // Get byte[] array.
             var rstBytes = Convert.FromBase64String(base64Str);
